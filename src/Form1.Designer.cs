@@ -181,7 +181,7 @@ namespace UTM
         public int iUTM2LatLon(double UTMNorthing, double UTMEasting, string sUTMZone, ref double dLat, ref double dLon)
         {
             char utmZLtr = sUTMZone[sUTMZone.Length - 1];
-            bool isNorthHemisphere = utmZLtr >= 'N';
+            bool isNorthHemisphere = utmZLtr >= 'N' && utmZLtr != 'S';
             string zone = sUTMZone.Substring(0, sUTMZone.Length - 1);
 
             int iUtmZoneNum = Convert.ToInt32(zone);
@@ -247,12 +247,14 @@ namespace UTM
                         sign = -1.0;
                     }
                     dLanda *=sign;
+                    double signFi = dFi < 0 ? -1.0 : 1.0;
+                    dFi *= signFi;
 				
 				    z = Math.Floor(dFi);
 				    m = Math.Floor((dFi-z)*60.0);
 				    s = ((dFi-z)*60.0-m)*60.0;
 				
-				    txtFiD.Text = z.ToString();
+				    txtFiD.Text = (signFi < 0 ? "-" : "") + z.ToString();
 				    txtFiM.Text = m.ToString ();
 				    txtFiS.Text = s.ToString ();
 				
@@ -260,14 +262,14 @@ namespace UTM
 				    m = Math.Floor((dLanda-z)*60.0);
 				    s = ((dLanda-z)*60.0-m)*60.0;
 				
-				    txtLandaD.Text = (z*(sign)).ToString ();
+				    txtLandaD.Text = (sign < 0 ? "-" : "") + z.ToString ();
 				    txtLandaM.Text = m.ToString();
 				    txtLandaS.Text = s.ToString();
 				
 				    double dScaleF;
                     double dCM, k, ef;
                     dCM= (((183.0 - (6.0 * iZone)) * -1.0));
-                    double dTmp = dCvtDeg2Rad*(dCM - dLanda);
+                    double dTmp = dCvtDeg2Rad*(dCM - dLanda*sign);
 					double dDenom = Math.Cos(dFi*dCvtDeg2Rad);
                     dScaleF = (double)(dScaleFactor *(double)(1+ (dTmp*dTmp) * dDenom*dDenom/2));
 					k =  dMeanRadius/(dMeanRadius + Convert.ToDouble( txth.Text));
@@ -285,8 +287,10 @@ namespace UTM
 					if (string.IsNullOrEmpty(txtLandaD.Text ))txtLandaD.Text = "0";
 					if (string.IsNullOrEmpty(txtLandaM.Text ))txtLandaM.Text = "0";
 					if (string.IsNullOrEmpty(txtLandaS.Text ))txtLandaS.Text = "0";
-					dFi=(Convert.ToDouble(txtFiD.Text))+(Convert.ToDouble(txtFiM.Text)/60)+(Convert.ToDouble(txtFiS.Text)/3600);
-                    dLanda=(Convert.ToDouble(txtLandaD.Text))+(Convert.ToDouble(txtLandaM.Text)/60)+(Convert.ToDouble(txtLandaS.Text)/3600);
+					double signFi = txtFiD.Text.Trim().StartsWith("-") ? -1.0 : 1.0; // minutes and seconds take the sign of the degrees, "-0" too
+                    double sign = txtLandaD.Text.Trim().StartsWith("-") ? -1.0 : 1.0;
+					dFi=(Convert.ToDouble(txtFiD.Text))+signFi*((Convert.ToDouble(txtFiM.Text)/60)+(Convert.ToDouble(txtFiS.Text)/3600));
+                    dLanda=(Convert.ToDouble(txtLandaD.Text))+sign*((Convert.ToDouble(txtLandaM.Text)/60)+(Convert.ToDouble(txtLandaS.Text)/3600));
                 	int iResult =  iLatLon2UTM(dFi, dLanda, ref E, ref N, ref Z);
                 	txtN.Text = E.ToString() ;
 					txtE.Text = N.ToString() ;

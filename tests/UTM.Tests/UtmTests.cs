@@ -35,6 +35,13 @@ namespace UTM.Tests
             Find<Button>(form, "button1").PerformClick();
         }
 
+        private static void SetUtm(Form form, string e, string n, string zone)
+        {
+            Find<TextBox>(form, "txtE").Text = e;
+            Find<TextBox>(form, "txtN").Text = n;
+            Find<TextBox>(form, "txtZone").Text = zone;
+        }
+
         [Fact]
         public void Start_ShowsThreeTabsAndFillsTheDxfTab()
         {
@@ -136,6 +143,35 @@ namespace UTM.Tests
         public void LatLonToUtm_AndBack_GivesTheSamePoint()
         {
             RoundTrip(new Form1(), 35.7286, 51.4597, "39N");
+        }
+
+        [Fact]
+        public void Hemispheres_SouthAndWestGiveTheRightFigures()
+        {
+            using (var form = ShowForm())
+            {
+                // a zone ending in S is southern
+                RoundTrip(form, -33.8688, 151.2093, "56S");
+
+                // western longitude: the scale factor uses the signed longitude
+                SetUtm(form, "583959.37", "4507351.00", "18N");
+                Calculate(form, "txtE");
+                Assert.Equal("-74", Find<TextBox>(form, "txtLandaD").Text);
+                Assert.Equal(0.999686, Number(form, "txtProjectionSF"), 6);
+
+                // south and just west of Greenwich: shown as -33 and -0, read back to the same UTM point
+                SetUtm(form, "749666.13", "6245649.27", "30S");
+                Calculate(form, "txtE");
+                Assert.Equal("-33", Find<TextBox>(form, "txtFiD").Text);
+                Assert.Equal("54", Find<TextBox>(form, "txtFiM").Text);
+                Assert.Equal("-0", Find<TextBox>(form, "txtLandaD").Text);
+                Assert.Equal("18", Find<TextBox>(form, "txtLandaM").Text);
+                SetUtm(form, "", "", "");
+                Calculate(form, "txtFiD");
+                Assert.Equal(749666.13, Number(form, "txtE"), 0.01);
+                Assert.Equal(6245649.27, Number(form, "txtN"), 0.01);
+                Assert.Equal("30S", Find<TextBox>(form, "txtZone").Text);
+            }
         }
     }
 }

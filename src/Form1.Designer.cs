@@ -299,7 +299,7 @@ namespace UTM
 			}
             catch(Exception x)
 			{
-                Console.WriteLine("{0} Exception caught.", x);
+                MessageBox.Show(x.Message);
             }
 }
         private void Scalefactor ()
@@ -407,7 +407,8 @@ namespace UTM
             try
             {
                 dxf = new DxfDocument();
-                createObjexts();
+                if (!createObjexts())
+                    return;
                 dxf.DrawingVariables.AcadVer = (DxfVersion)Enum.Parse(typeof(DxfVersion), cmb_DXFVersion.SelectedItem.ToString());
                 string sFileName = FileName.Remove((FileName.Length - 3), 3) + "dxf";
                 string sPath = txt_FilePath.Text.Remove(txt_FilePath.Text.Length - (FileName.Length), FileName.Length);
@@ -421,8 +422,9 @@ namespace UTM
                     txt_SavePath.Text = sSavePath;
                 }
             }
-            catch 
+            catch (Exception x)
             {
+                MessageBox.Show(x.Message);
             }
         }
 

@@ -21,7 +21,8 @@ namespace UTM.Tests
             {
                 UtmTests.Find<TabControl>(form, "tabControl1").SelectedIndex = 1;
                 UtmTests.Find<TextBox>(form, "txt_FilePath").Text = input;
-                typeof(Form1).GetField("FileName", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(form, "points.txt");
+                var fileName = typeof(Form1).GetField("FileName", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+                fileName.SetValue(form, "points.txt");
                 UtmTests.Find<ComboBox>(form, "cmb_Deliminator").SelectedItem = ",";
                 UtmTests.Find<ComboBox>(form, "cmb_Code").SelectedItem = "col5";
                 UtmTests.Find<ComboBox>(form, "cmb_Desc").SelectedItem = "col6";
@@ -42,6 +43,15 @@ namespace UTM.Tests
                 UtmTests.Find<CheckBox>(form, "chk_Binary").Checked = true;
                 create.PerformClick();
                 Assert.StartsWith("AutoCAD Binary DXF\r\n\u001a\0", Encoding.ASCII.GetString(File.ReadAllBytes(output)));
+
+                // a file that can't be read through, such as one with a header row, gives no drawing and no path
+                string header = Path.Combine(folder, "header.txt");
+                File.WriteAllLines(header, new[] { "Name,E,N,H", "P1,541344.12,3952804.45,1251.5" });
+                UtmTests.Find<TextBox>(form, "txt_FilePath").Text = header;
+                fileName.SetValue(form, "header.txt");
+                create.PerformClick();
+                Assert.False(File.Exists(Path.Combine(folder, "header.dxf")));
+                Assert.Equal("", UtmTests.Find<TextBox>(form, "txt_SavePath").Text);
             }
             Directory.Delete(folder, true);
         }

@@ -233,12 +233,12 @@ namespace UTM
 
                 if (Cs == 1)
                 {
-                    E = Convert.ToDouble(txtN.Text);	        // UTM-Northig
-                    N = Convert.ToDouble(txtE.Text);	        // UTM-Easting
+                    N = Convert.ToDouble(txtN.Text);	        // UTM-Northig
+                    E = Convert.ToDouble(txtE.Text);	        // UTM-Easting
                     Z = txtZone.Text;                       // UTM Zone
                     int iZone = Convert.ToInt32(Z.Substring(0, Z.Length - 1));
 
-                    int iResult = iUTM2LatLon(E, N, Z, ref dFi, ref dLanda);
+                    int iResult = iUTM2LatLon(N, E, Z, ref dFi, ref dLanda);
 
                     double z, m, s;
                     double sign = 1.0;
@@ -267,17 +267,17 @@ namespace UTM
 				    txtLandaS.Text = s.ToString();
 				
 				    double dScaleF;
-                    double dCM, k, ef;
+                    double dCM, k, dCombinedSF;
                     dCM= (((183.0 - (6.0 * iZone)) * -1.0));
-                    double dTmp = dCvtDeg2Rad*(dCM - dLanda*sign);
-					double dDenom = Math.Cos(dFi*dCvtDeg2Rad);
-                    dScaleF = (double)(dScaleFactor *(double)(1+ (dTmp*dTmp) * dDenom*dDenom/2));
+                    double dDeltaLanda = dCvtDeg2Rad*(dCM - dLanda*sign);
+					double dCosFi = Math.Cos(dFi*dCvtDeg2Rad);
+                    dScaleF = (double)(dScaleFactor *(double)(1+ (dDeltaLanda*dDeltaLanda) * dCosFi*dCosFi/2));
 					k =  dMeanRadius/(dMeanRadius + Convert.ToDouble( txth.Text));
-					ef = dScaleF * k;
+					dCombinedSF = dScaleF * k;
 
 				    txtProjectionSF.Text =dScaleF.ToString() ;
 				    txtEF.Text =k.ToString();
-				    txtCombinedSF.Text = ef.ToString();
+				    txtCombinedSF.Text = dCombinedSF.ToString();
 				}
 				else if(Cs==0)
 				{
@@ -291,9 +291,9 @@ namespace UTM
                     double sign = txtLandaD.Text.Trim().StartsWith("-") ? -1.0 : 1.0;
 					dFi=(Convert.ToDouble(txtFiD.Text))+signFi*((Convert.ToDouble(txtFiM.Text)/60)+(Convert.ToDouble(txtFiS.Text)/3600));
                     dLanda=(Convert.ToDouble(txtLandaD.Text))+sign*((Convert.ToDouble(txtLandaM.Text)/60)+(Convert.ToDouble(txtLandaS.Text)/3600));
-                	int iResult =  iLatLon2UTM(dFi, dLanda, ref E, ref N, ref Z);
-                	txtN.Text = E.ToString() ;
-					txtE.Text = N.ToString() ;
+                	int iResult =  iLatLon2UTM(dFi, dLanda, ref N, ref E, ref Z);
+                	txtN.Text = N.ToString() ;
+					txtE.Text = E.ToString() ;
 					txtZone.Text = Z;
 				}
 			}

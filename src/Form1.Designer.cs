@@ -143,7 +143,7 @@ namespace UTM
         {
             double Lat = dLat * dCvtDeg2Rad;
             double Long = dLon + 180.0 - ((int)((dLon + 180.0) / 360.0)) * 360 - 180.0; // sets number to within spec
-            double LongTemp = Long * dCvtDeg2Rad;
+            double LongRad = Long * dCvtDeg2Rad;
 
             int iUtmZoneNum;
             iUtmZoneNum = iGetUtmZone(dLat, Long);
@@ -160,7 +160,7 @@ namespace UTM
             double N = dEquatorialRadius / Math.Sqrt(1 - eccSquared * Math.Sin(Lat) * Math.Sin(Lat));
             double T = Math.Tan(Lat) * Math.Tan(Lat);
             double C = dEccPrimeSquared * Math.Cos(Lat) * Math.Cos(Lat);
-            double At = Math.Cos(Lat) * (LongTemp - dTheCentralMeridianRad);
+            double At = Math.Cos(Lat) * (LongRad - dTheCentralMeridianRad);
             double M = dEquatorialRadius * ((1 - eccSquared / 4 - 3 * eccSquared * eccSquared / 64 - 5 * eccSquared * eccSquared * eccSquared / 256) * Lat
                 - (3 * eccSquared / 8 + 3 * eccSquared * eccSquared / 32 + 45 * eccSquared * eccSquared * eccSquared / 1024) * Math.Sin(2.0 * Lat)
                 + (15 * eccSquared * eccSquared / 256 + 45 * eccSquared * eccSquared * eccSquared / 1024) * Math.Sin(4.0 * Lat)
@@ -202,20 +202,20 @@ namespace UTM
                     + (21 * dN1 * dN1 / 16 - 55 * dN1 * dN1 * dN1 * dN1 / 32.0) * Math.Sin(4.0 * dMU) + (151 * dN1 * dN1 * dN1 / 96.0) * Math.Sin(6.0 * dMU);
 
             double Lat = dFootpointLat * dCvtRad2Deg;
-            double c1 = dEquatorialRadius / Math.Sqrt(1 - eccSquared * Math.Sin(dFootpointLat) * Math.Sin(dFootpointLat));
+            double N1 = dEquatorialRadius / Math.Sqrt(1 - eccSquared * Math.Sin(dFootpointLat) * Math.Sin(dFootpointLat));
             double C1 = dEccPrimeSquared * Math.Cos(dFootpointLat) * Math.Cos(dFootpointLat);
 
-            double c1Sqr = Math.Tan(dFootpointLat) * Math.Tan(dFootpointLat);
-            double c2 = dEquatorialRadius * (1 - eccSquared) / Math.Pow(1 - eccSquared * Math.Sin(dFootpointLat) * Math.Sin(dFootpointLat), 1.5);
-            double c3 = x / (c1 * dScaleFactor);
+            double T1 = Math.Tan(dFootpointLat) * Math.Tan(dFootpointLat);
+            double R1 = dEquatorialRadius * (1 - eccSquared) / Math.Pow(1 - eccSquared * Math.Sin(dFootpointLat) * Math.Sin(dFootpointLat), 1.5);
+            double D = x / (N1 * dScaleFactor);
 
-            dLat = dFootpointLat - (c1 * Math.Tan(dFootpointLat) / c2) * (c3 * c3 / 2.0 - (5.0 + 3.0 * c1Sqr + 10.0 * C1 - 4.0 * C1 * C1 - 9.0 * dEccPrimeSquared)
-                * c3 * c3 * c3 * c3 / 24.0 + (61.0 + 90.0 * c1Sqr + 298.0 * C1 + 45.0 * c1Sqr * c1Sqr - 252.0 * dEccPrimeSquared - 3.0 * C1 * C1)
-                * c3 * c3 * c3 * c3 * c3 * c3 / 720.0);
+            dLat = dFootpointLat - (N1 * Math.Tan(dFootpointLat) / R1) * (D * D / 2.0 - (5.0 + 3.0 * T1 + 10.0 * C1 - 4.0 * C1 * C1 - 9.0 * dEccPrimeSquared)
+                * D * D * D * D / 24.0 + (61.0 + 90.0 * T1 + 298.0 * C1 + 45.0 * T1 * T1 - 252.0 * dEccPrimeSquared - 3.0 * C1 * C1)
+                * D * D * D * D * D * D / 720.0);
             dLat = dLat * dCvtRad2Deg;
 
-            dLon = (c3 - (1.0 + 2.0 * c1Sqr + C1) * c3 * c3 * c3 / 6.0 + (5.0 - 2.0 * C1 + 28.0 * c1Sqr - 3.0 * C1 * C1 + 8.0 * dEccPrimeSquared + 24.0 * c1Sqr * c1Sqr) *
-                c3 * c3 * c3 * c3 * c3 / 120.0) / Math.Cos(dFootpointLat);
+            dLon = (D - (1.0 + 2.0 * T1 + C1) * D * D * D / 6.0 + (5.0 - 2.0 * C1 + 28.0 * T1 - 3.0 * C1 * C1 + 8.0 * dEccPrimeSquared + 24.0 * T1 * T1) *
+                D * D * D * D * D / 120.0) / Math.Cos(dFootpointLat);
             dLon = dCentralMeridian + dLon * dCvtRad2Deg;
 
             return (0);

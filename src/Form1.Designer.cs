@@ -166,11 +166,11 @@ namespace UTM
                 + (15 * eccSquared * eccSquared / 256 + 45 * eccSquared * eccSquared * eccSquared / 1024) * Math.Sin(4.0 * Lat)
                 - (35 * eccSquared * eccSquared * eccSquared / 3072) * Math.Sin(6.0 * Lat));
 
-            UTMEasting = (double)(dScaleFactor * N * (At + (1 - T + C) * At * At * At / 6
+            UTMEasting = (dScaleFactor * N * (At + (1 - T + C) * At * At * At / 6
                 + (5 - 18 * T + T * T + 72 * C - 58 * dEccPrimeSquared) * At * At * At * At * At / 120)
                 + 500000.0);
 
-            UTMNorthing = (double)(dScaleFactor *
+            UTMNorthing = (dScaleFactor *
                 (M + N * Math.Tan(Lat) * (At * At / 2 + (5 - T + 9 * C + 4 * C * C) * At * At * At * At / 24
                 + (61 - 58 * T + T * T + 600 * C - 330 * dEccPrimeSquared) * At * At * At * At * At * At / 720)));
             if (dLat < 0) UTMNorthing += 10000000.0; //10000000 meter offset for southern hemisphere
@@ -201,7 +201,6 @@ namespace UTM
             double dFootpointLat = dMU + (3.0 * dN1 / 2.0 - 27 * dN1 * dN1 * dN1 / 32.0) * Math.Sin(2.0 * dMU)
                     + (21 * dN1 * dN1 / 16 - 55 * dN1 * dN1 * dN1 * dN1 / 32.0) * Math.Sin(4.0 * dMU) + (151 * dN1 * dN1 * dN1 / 96.0) * Math.Sin(6.0 * dMU);
 
-            double Lat = dFootpointLat * dCvtRad2Deg;
             double N1 = dEquatorialRadius / Math.Sqrt(1 - eccSquared * Math.Sin(dFootpointLat) * Math.Sin(dFootpointLat));
             double C1 = dEccPrimeSquared * Math.Cos(dFootpointLat) * Math.Cos(dFootpointLat);
 
@@ -238,7 +237,7 @@ namespace UTM
                     Z = txtZone.Text;                       // UTM Zone
                     int iZone = Convert.ToInt32(Z.Substring(0, Z.Length - 1));
 
-                    int iResult = iUTM2LatLon(N, E, Z, ref dFi, ref dLanda);
+                    iUTM2LatLon(N, E, Z, ref dFi, ref dLanda);
 
                     double z, m, s;
                     double sign = 1.0;
@@ -268,10 +267,10 @@ namespace UTM
 				
 				    double dScaleF;
                     double dCM, k, dCombinedSF;
-                    dCM= (((183.0 - (6.0 * iZone)) * -1.0));
+                    dCM = dSet_CentralMeridian_from_UtmZone(iZone);
                     double dDeltaLanda = dCvtDeg2Rad*(dCM - dLanda*sign);
 					double dCosFi = Math.Cos(dFi*dCvtDeg2Rad);
-                    dScaleF = (double)(dScaleFactor *(double)(1+ (dDeltaLanda*dDeltaLanda) * dCosFi*dCosFi/2));
+                    dScaleF = dScaleFactor * (1+ (dDeltaLanda*dDeltaLanda) * dCosFi*dCosFi/2);
 					k =  dMeanRadius/(dMeanRadius + Convert.ToDouble( txth.Text));
 					dCombinedSF = dScaleF * k;
 
@@ -291,7 +290,7 @@ namespace UTM
                     double sign = txtLandaD.Text.Trim().StartsWith("-") ? -1.0 : 1.0;
 					dFi=(Convert.ToDouble(txtFiD.Text))+signFi*((Convert.ToDouble(txtFiM.Text)/60)+(Convert.ToDouble(txtFiS.Text)/3600));
                     dLanda=(Convert.ToDouble(txtLandaD.Text))+sign*((Convert.ToDouble(txtLandaM.Text)/60)+(Convert.ToDouble(txtLandaS.Text)/3600));
-                	int iResult =  iLatLon2UTM(dFi, dLanda, ref N, ref E, ref Z);
+                	iLatLon2UTM(dFi, dLanda, ref N, ref E, ref Z);
                 	txtN.Text = N.ToString() ;
 					txtE.Text = E.ToString() ;
 					txtZone.Text = Z;
